@@ -407,4 +407,40 @@ namespace System_Info_ActiveX
         [return: MarshalAs(UnmanagedType.BStr)]
         string ComputerName();
     }
+
+    /// <summary>
+    /// The control's event interface: the sink handed to its connection point receives these calls.
+    /// </summary>
+    [ComImport()]
+    [Guid("A5D3B2C6-9E64-4B0F-8B5A-3C1E7D2F9A40")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __cSysInformation
+    {
+        [DispId(1)]
+        void Error([In, MarshalAs(UnmanagedType.BStr)] string errNumber, [In, MarshalAs(UnmanagedType.BStr)] string errDescription);
+        [DispId(2)]
+        void BiosItems([In, MarshalAs(UnmanagedType.BStr)] string itemName, [In, MarshalAs(UnmanagedType.BStr)] string itemValue);
+        [DispId(3)]
+        void Processes([In, MarshalAs(UnmanagedType.BStr)] string processName, [In] int processID);
+    }
+
+    /// <summary>
+    /// The source side of the control's events, as the class declares it; it adds nothing.
+    /// </summary>
+    [ComVisible(false)]
+    public interface __cSysInformation_Event
+    {
+    }
+
+    /// <summary>
+    /// The coclass interface: same Guid as _cSysInformation, so new cSysInformation() creates
+    /// cSysInformationClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("7D7EE7BC-23CE-469F-B644-5558C95C4B2F")]
+    [CoClass(typeof(cSysInformationClass))]
+    public interface cSysInformation : _cSysInformation, __cSysInformation_Event
+    {
+    }
 }

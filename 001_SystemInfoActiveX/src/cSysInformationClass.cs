@@ -16,6 +16,12 @@ namespace System_Info_ActiveX
 	public class cSysInformationClass : _cSysInformation, cSysInformation, __cSysInformation_Event
 	{
 		/// <summary>
+		/// The interface's placeholder for the vtable slots before Init; it is never called.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void _VtblGap7_482();
+		
+		/// <summary>
 		/// Late-bound callers reach each member through these DispIds. Changing a number breaks
 		/// them even when the name stays the same. The numbers are not consecutive, so new members
 		/// should not be given values taken from the gaps.
