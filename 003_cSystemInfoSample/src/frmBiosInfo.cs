@@ -89,6 +89,7 @@ namespace cSystem_Info_Sample
 			this.cmdOK.Size = new Size(105, 25);
 			this.cmdOK.TabIndex = 4;
 			this.cmdOK.Text = "OK";
+			this.cmdOK.Click += new EventHandler(this.cmdOK_Click);
 			this.txtResults.AcceptsReturn = true;
 			this.txtResults.AutoSize = false;
 			this.txtResults.BackColor = SystemColors.Window;
@@ -140,6 +141,11 @@ namespace cSystem_Info_Sample
 				e.itemValue,
 				"\r\n"
 			});
+		}
+
+		private void cmdOK_Click(object sender, EventArgs e)
+		{
+			this.Close();
 		}
 
 		private void frmBiosInfo_Load(object sender, EventArgs e)
