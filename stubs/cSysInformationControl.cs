@@ -295,7 +295,8 @@ namespace System_Info_ActiveX
 				using (Process process = Process.GetProcessById(lProcessID))
 				{
 					process.Kill();
-					if (!process.WaitForExit(5000))
+					// Mono's WaitForExit does not wait for a process that it did not start.
+					if (!SpinWait.SpinUntil(() => process.HasExited, 5000))
 					{
 						throw new TimeoutException("Process " + lProcessID + " did not end.");
 					}
