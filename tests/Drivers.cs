@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using AxSystem_Info_ActiveX;
 
@@ -23,30 +24,47 @@ namespace cSystem_Info_Sample.Tests
 	}
 
 	/// <summary>
-	/// A process of the test's own, so that the tests end no other.
+	/// A process of the test's own, so that the tests end no other. A shell starts it and waits for
+	/// it, so that, as for a user's processes, the test process is not its parent.
 	/// </summary>
 	internal sealed class SleepProcess : IDisposable
 	{
-		public readonly Process Process = Process.Start(new ProcessStartInfo("sleep", "600") { UseShellExecute = false });
+		public readonly int Id;
+
+		private readonly Process shell = Process.Start(new ProcessStartInfo("bash", "-c \"sleep 600 & echo $!; wait\"") { UseShellExecute = false, RedirectStandardOutput = true });
+
+		public SleepProcess()
+		{
+			this.Id = int.Parse(this.shell.StandardOutput.ReadLine());
+			SpinWait.SpinUntil(() => File.ReadAllText("/proc/" + this.Id + "/comm") == "sleep\n", 5000);
+		}
 
 		public string Entry
 		{
-			get { return "sleep (" + this.Process.Id + ")"; }
+			get { return "sleep (" + this.Id + ")"; }
+		}
+
+		/// <summary>
+		/// Whether it has ended: its shell ends with it.
+		/// </summary>
+		public bool Ended()
+		{
+			return this.shell.WaitForExit(5000);
 		}
 
 		public void End()
 		{
-			if (!this.Process.HasExited)
+			if (!this.shell.HasExited)
 			{
-				this.Process.Kill();
-				this.Process.WaitForExit();
+				Process.GetProcessById(this.Id).Kill();
+				this.shell.WaitForExit();
 			}
 		}
 
 		public void Dispose()
 		{
 			this.End();
-			this.Process.Dispose();
+			this.shell.Dispose();
 		}
 	}
 
@@ -57,7 +75,7 @@ namespace cSystem_Info_Sample.Tests
 	{
 		public readonly List<string> Texts = new List<string>();
 
-		private readonly Timer timer = new Timer { Interval = 50 };
+		private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
 
 		public MessageBoxAnswerer()
 		{

@@ -162,9 +162,9 @@ namespace cSystem_Info_Sample.Tests
 			using (SleepProcess sleep = new SleepProcess())
 			{
 				Assert.InRange((int)host.Control.NumberOfRunningPrograms(), Process.GetProcesses().Length - 5, Process.GetProcesses().Length + 5);
-				Assert.Equal(0, host.Control.KillProcess(sleep.Process.Id));
-				Assert.True(sleep.Process.HasExited);
-				Assert.NotEqual(0, host.Control.KillProcess(sleep.Process.Id));
+				Assert.Equal(0, host.Control.KillProcess(sleep.Id));
+				Assert.True(sleep.Ended());
+				Assert.NotEqual(0, host.Control.KillProcess(sleep.Id));
 			}
 		}
 

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using Xunit;
 
@@ -33,7 +34,7 @@ namespace cSystem_Info_Sample.Tests
 			using (frmProcesses form = Window.Shown(new frmProcesses()))
 			{
 				int row = form.lstServices.Items.IndexOf(sleep.Entry);
-				Assert.Equal(sleep.Process.Id, form.cboServicesID.Items[row]);
+				Assert.Equal(sleep.Id, form.cboServicesID.Items[row]);
 				Assert.Equal(form.lstServices.Items.Count, form.cboServicesID.Items.Count);
 			}
 		}
@@ -45,7 +46,7 @@ namespace cSystem_Info_Sample.Tests
 			using (frmProcesses form = Window.Shown(new frmProcesses()))
 			{
 				form.lstServices.SelectedItem = sleep.Entry;
-				Assert.Equal(sleep.Process.Id.ToString(), form.cboServicesID.Text);
+				Assert.Equal(sleep.Id.ToString(), form.cboServicesID.Text);
 			}
 		}
 
@@ -59,10 +60,10 @@ namespace cSystem_Info_Sample.Tests
 				form.lstServices.SelectedItem = sleep.Entry;
 				int row = form.lstServices.SelectedIndex;
 				form.cmdTerminate.PerformClick();
-				Assert.Equal(new[] { "The service number to kill:" + sleep.Process.Id }, boxes.Texts);
-				Assert.True(sleep.Process.HasExited);
+				Assert.Equal(new[] { "The service number to kill:" + sleep.Id }, boxes.Texts);
+				Assert.True(sleep.Ended());
 				Assert.DoesNotContain(sleep.Entry, form.lstServices.Items.Cast<string>());
-				Assert.InRange(form.lstServices.SelectedIndex, row - 1, row);
+				Assert.Equal(Math.Min(row, form.lstServices.Items.Count - 1), form.lstServices.SelectedIndex);
 			}
 		}
 
@@ -76,7 +77,7 @@ namespace cSystem_Info_Sample.Tests
 				form.lstServices.SelectedItem = sleep.Entry;
 				sleep.End();
 				form.cmdTerminate.PerformClick();
-				Assert.Equal(new[] { "The service number to kill:" + sleep.Process.Id, "Cannot close " + sleep.Entry }, boxes.Texts);
+				Assert.Equal(new[] { "The service number to kill:" + sleep.Id, "Cannot close " + sleep.Entry }, boxes.Texts);
 				Assert.Contains(sleep.Entry, form.lstServices.Items.Cast<string>());
 			}
 		}

@@ -232,14 +232,14 @@ namespace cSystem_Info_Sample
 			// GetProcesses raises Processes once per process, and that handler adds to both lists.
 			cSysInformation1.GetProcesses();
 			lstServices.SelectedIndex = 0;
-			//    'Restore the last selection if it still exists, otherwise select the previous item.
+			//    'Restore the last selection if it still exists, otherwise select the last item (the previous one when one row went).
 			if ((lRow < lstServices.Items.Count))
 			{
 				lstServices.SelectedIndex = lRow;
 			}
 			else
 			{
-				lstServices.SelectedIndex = lRow - 1;
+				lstServices.SelectedIndex = lstServices.Items.Count - 1;
 			}
 
 			// The combo box and the list are filled in the same order by the Processes event, so
