@@ -275,10 +275,7 @@ namespace System_Info_ActiveX
 					// It ended after the listing.
 					continue;
 				}
-				foreach (__cSysInformation sink in this.Sinks.ToArray())
-				{
-					sink.Processes(name, process.Id);
-				}
+				this.Raise(sink => sink.Processes(name, process.Id));
 				count++;
 			}
 			return count;
@@ -322,10 +319,7 @@ namespace System_Info_ActiveX
 				if (File.Exists(path))
 				{
 					string value = File.ReadAllText(path).Trim();
-					foreach (__cSysInformation sink in this.Sinks.ToArray())
-					{
-						sink.BiosItems(item[1], value);
-					}
+					this.Raise(sink => sink.BiosItems(item[1], value));
 					found++;
 				}
 			}
@@ -432,9 +426,17 @@ namespace System_Info_ActiveX
 
 		private void RaiseError(Exception ex)
 		{
+			this.Raise(sink => sink.Error(ex.HResult.ToString(), ex.Message));
+		}
+
+		/// <summary>
+		/// Makes the call on each sink that the host handed over, during the caller's call.
+		/// </summary>
+		private void Raise(Action<__cSysInformation> call)
+		{
 			foreach (__cSysInformation sink in this.Sinks.ToArray())
 			{
-				sink.Error(ex.HResult.ToString(), ex.Message);
+				call(sink);
 			}
 		}
 
