@@ -37,8 +37,6 @@ namespace System_Info_ActiveX
 
 		public readonly List<__cSysInformation> Sinks = new List<__cSysInformation>();
 
-		private string key;
-
 		/// <summary>
 		/// The interface's placeholder slot; it is never called.
 		/// </summary>
@@ -47,11 +45,10 @@ namespace System_Info_ActiveX
 		}
 
 		/// <summary>
-		/// Keeps the key and checks it against nothing: no key unlocks anything, and trial mode works.
+		/// Checks the key against nothing: no key unlocks anything, and trial mode works.
 		/// </summary>
 		public virtual int Init(string sKey)
 		{
-			this.key = sKey;
 			return 0;
 		}
 
@@ -351,7 +348,6 @@ namespace System_Info_ActiveX
 
 		public virtual object DeInit()
 		{
-			this.key = null;
 			return 0;
 		}
 
