@@ -110,6 +110,22 @@ namespace cSystem_Info_Sample.Tests
 		}
 
 		[Fact]
+		public void RefreshAfterSeveralProcessesEndedSelectsTheLastRow()
+		{
+			using (SleepProcess first = new SleepProcess())
+			using (SleepProcess second = new SleepProcess())
+			using (frmProcesses form = Window.Shown(new frmProcesses()))
+			{
+				form.lstServices.SelectedItem = second.Entry;
+				int row = form.lstServices.SelectedIndex;
+				first.End();
+				second.End();
+				form.cmdRefreshList.PerformClick();
+				Assert.Equal(Math.Min(row, form.lstServices.Items.Count - 1), form.lstServices.SelectedIndex);
+			}
+		}
+
+		[Fact]
 		public void ExitClosesTheWindow()
 		{
 			frmProcesses form = Window.Shown(new frmProcesses());
