@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -25,19 +24,13 @@ namespace cSystem_Info_Sample
 		{
 			get
 			{
-				frmBiosInfo result;
 				// Lazily creates the shared instance on first access; not guarded for concurrent
 				// callers.
 				if (frmBiosInfo._InstancePtr == null)
 				{
-					result = new frmBiosInfo();
-					frmBiosInfo._InstancePtr = result;
+					frmBiosInfo._InstancePtr = new frmBiosInfo();
 				}
-				else
-				{
-					result = frmBiosInfo._InstancePtr;
-				}
-				return result;
+				return frmBiosInfo._InstancePtr;
 			}
 		}
 
@@ -130,17 +123,9 @@ namespace cSystem_Info_Sample
 
 		private void cSysInformation1_BiosItems(object sender, AxSystem_Info_ActiveX.__cSysInformation_BiosItemsEvent e)
 		{
-			TextBox resultsBox = this.txtResults;
 			// Each item is appended as "name:value" plus CRLF, so five items give five lines.
 			// Reassigning Text copies the whole buffer each time.
-			resultsBox.Text = string.Concat(new string[]
-			{
-				this.txtResults.Text,
-				e.itemName,
-				":",
-				e.itemValue,
-				"\r\n"
-			});
+			this.txtResults.Text = this.txtResults.Text + e.itemName + ":" + e.itemValue + "\r\n";
 		}
 
 		private void cmdOK_Click(object sender, EventArgs e)
@@ -159,8 +144,7 @@ namespace cSystem_Info_Sample
 		[STAThread]
 		private static void Main()
 		{
-			frmBiosInfo frmBiosInfo = new frmBiosInfo();
-			Application.Run(frmBiosInfo);
+			Application.Run(new frmBiosInfo());
 		}
 	}
 }
